@@ -7,8 +7,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors.DXErrorProvider;
 using CoreLab.MySql;
 using SolvoRio.Library.DBComponents;
-using SolvoRio.Library.DBComponents.Connection;
-using SolvoRio.Library.DBComponents.Transaction;
 using SolvoRio.IXNEDEX_CDS.ParameterPath;
 
 namespace SolvoRio.IXNEDEX_CDS.ParameterPath
@@ -47,7 +45,7 @@ namespace SolvoRio.IXNEDEX_CDS.ParameterPath
 		//-- To handle Base Class Methods
 		private Bizlink_BaseClass BizlinkPara = new Bizlink_BaseClass();
 		private Bizlink_BaseClass.FieldName_Bizlink Bizlink_Details = new Bizlink_BaseClass.FieldName_Bizlink();
-		private string Bizlink_ParaFileName = System.Windows.Forms.Application.StartupPath + @"\Bizlink_Para";
+		private string Bizlink_ParaFileName = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "Bizlink_Para");
 		private System.Windows.Forms.FolderBrowserDialog folderBrowserDialog;
 		private DevExpress.XtraEditors.SimpleButton btnEdit;
 

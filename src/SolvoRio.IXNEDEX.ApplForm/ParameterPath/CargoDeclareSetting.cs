@@ -50,6 +50,7 @@ namespace SolvoRio.IXNEDEX_CDS.ParameterPath
         public DataSet DBDataset = new DataSet();
         string EntryMode = "NEW";
         string DBTableName = "";
+        FieldName_CDSPath CDSPath = new FieldName_CDSPath();
         public SqlDataAdapter DBAdapter = new SqlDataAdapter();
         public CoreLab.MySql.MySqlDataAdapter MySQLDBAdapter = new CoreLab.MySql.MySqlDataAdapter();
         public static DBMethods DBConnect = new DBMethods();

@@ -11,7 +11,7 @@ namespace SolvoRio.IXNEDEX_CDS.ParameterPath
         private string PathSetting_TableName = "BIZLINK_PARAMETER";
         private FileEncryption Encrypt = new FileEncryption();
 
-        private string Bizlink_ParaFileName = Application.StartupPath + "\\Bizlink_Para";
+        private string Bizlink_ParaFileName = System.IO.Path.Combine(Application.StartupPath, "Bizlink_Para");
 
         public struct FieldName_Bizlink
         {

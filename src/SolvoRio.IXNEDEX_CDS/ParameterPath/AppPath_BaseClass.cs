@@ -29,7 +29,7 @@ namespace SolvoRio.IXNEDEX_CDS.ParameterPath
 		
 		private DataSet Appl_PathSetting_DBDataset = new DataSet();
 		private string Appl_PathSetting_TableName = "APPL_PARAMETER";
-		private string Appl_ParaFileName = Application.StartupPath + "\\Appl_Para";
+		private string Appl_ParaFileName = System.IO.Path.Combine(Application.StartupPath, "Appl_Para");
 		private FileEncryption Encrypt = new FileEncryption();
 
 		public void LoadSettingFile(ref Appl_PathSetting_BaseClass.FieldName_ApplPath ApplPath_Details, string Appl_ID)

@@ -1,0 +1,9 @@
+CREATE TABLE IF NOT EXISTS OtherPara (
+	Appl_key CHAR(10) NOT NULL PRIMARY KEY,
+	CDS_ApplID CHAR(1),
+	CDS_DatabasePath CHAR(70),
+	CDS_UserName CHAR(20),
+	CDS_Password CHAR(20),
+	CDS_DOSPath1 CHAR(70),
+	CDS_DOSPath2 CHAR(70)
+);
