@@ -49,7 +49,7 @@ namespace SolvoRio.IXNEDEX_CDS.ParameterPath
         private System.ComponentModel.IContainer components = null;
         public DataSet DBDataset = new DataSet();
         string EntryMode = "NEW";
-        string DBTableName = "";
+        string DBTableName = TableName_Property.TableName.OtherPara;
         FieldName_CDSPath CDSPath = new FieldName_CDSPath();
         public SqlDataAdapter DBAdapter = new SqlDataAdapter();
         public CoreLab.MySql.MySqlDataAdapter MySQLDBAdapter = new CoreLab.MySql.MySqlDataAdapter();
@@ -169,7 +169,7 @@ namespace SolvoRio.IXNEDEX_CDS.ParameterPath
             {
                 EntryMode = "Update";
                 // update 
-                UpdateField_FromTableRecord(DBDataset.Tables[DBTableName].Rows[0]);
+                UpdateField_FromTableRecord(DBDataset.Tables[DBTableName].Select("Appl_key='" + CDSPath.Appl_Key.Replace("'", "''") + "'")[0]);
                 Update_InputVariables();
                 btnSave.Enabled = false;
                 groupCDSPathInput.Enabled = false;
@@ -357,7 +357,7 @@ namespace SolvoRio.IXNEDEX_CDS.ParameterPath
                 DataRow drNewRow = null;
                 if (EntryMode.ToUpper() == "UPDATE")
                 {
-                    drNewRow = DBDataset.Tables[DBTableName].Rows[0];
+                    drNewRow = DBDataset.Tables[DBTableName].Select("Appl_key='" + CDSPath.Appl_Key.Replace("'", "''") + "'")[0];
 
                     SaveTo_CDSClassFields();
                     SaveField_ToTableRecord(ref drNewRow);
@@ -483,6 +483,7 @@ namespace SolvoRio.IXNEDEX_CDS.ParameterPath
                         DBAdapter.Update(DBDataset, DBTableName);
                         break;
                     case "MYSQL":
+                        MySQLDBAdapter.Update(DBDataset, DBTableName);
                         break;
                     default:
                         break;
@@ -532,6 +533,10 @@ namespace SolvoRio.IXNEDEX_CDS.ParameterPath
                     DBAdapter.DeleteCommand = cmDeleteCom;
                     break;
                 case "MYSQL":
+                    MySqlConnector.MySqlCommandBuilder cbMySQL = new MySqlConnector.MySqlCommandBuilder(new MySqlConnector.MySqlDataAdapter("Select * from " + DBTableName, DBConnect.MySQLConnection));
+                    MySQLDBAdapter.InsertCommand = cbMySQL.GetInsertCommand();
+                    MySQLDBAdapter.UpdateCommand = cbMySQL.GetUpdateCommand();
+                    MySQLDBAdapter.DeleteCommand = cbMySQL.GetDeleteCommand();
                     break;
                 default:
                     break;
