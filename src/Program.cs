@@ -18,7 +18,7 @@ namespace SolvoRio.IXNEDEX_CDS
 			{
 				Application.Run(new Appl_PathSetting(args[1]));
 			}
-			else if (args.Length <= 2 && args.Length > 0 && args[0] == "cargo")
+			else if (args.Length > 0 && args.Length <= 2 && args[0] == "cargo")
 			{
 				CargoDeclareSetting CargoForm = new CargoDeclareSetting(ref lTrue, args.Length == 2 ? args[1] : "");
 				if (lTrue) Application.Run(CargoForm);

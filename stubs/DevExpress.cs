@@ -132,6 +132,17 @@ namespace DevExpress.XtraEditors
 		public bool EnterMoveNextControl { get; set; }
 		public virtual object EditValue { get { return Text; } set { Text = value == null ? "" : value.ToString(); } }
 
+		// Focus asked for in a Leave handler is taken once the focus has moved; asks made while it is taken are dropped.
+		private static bool focusing;
+		public new bool Focus()
+		{
+			if (!focusing && IsHandleCreated)
+			{
+				BeginInvoke((MethodInvoker)delegate { focusing = true; base.Focus(); focusing = false; });
+			}
+			return true;
+		}
+
 		protected override void OnKeyDown(KeyEventArgs e)
 		{
 			if (EnterMoveNextControl && e.KeyCode == Keys.Enter)
