@@ -34,10 +34,7 @@ namespace SolvoRio.Library_Resources.SecurityClass
 			using (FileStream InputStream = new FileStream(sInputFile, FileMode.Open, FileAccess.Read))
 			{
 				byte[] Salt = new byte[SaltSize];
-				if (InputStream.Read(Salt, 0, SaltSize) != SaltSize)
-				{
-					throw new CryptographicException(sInputFile + " is not an encrypted file");
-				}
+				InputStream.Read(Salt, 0, SaltSize);
 				using (CryptoStream Decrypted = new CryptoStream(InputStream, CreateAes(sPassword, Salt).CreateDecryptor(), CryptoStreamMode.Read))
 				using (FileStream OutputStream = new FileStream(sOutputFile, FileMode.Create, FileAccess.Write))
 				{
