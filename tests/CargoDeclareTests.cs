@@ -34,7 +34,7 @@ namespace SolvoRio.IXNEDEX_CDS.Tests
 		[Fact]
 		public void ScreenSavesItsOwnKeyAndLeavesTheOthers()
 		{
-			Assert.Equal(new[] { "Save", "Save" }, Screen.Answer(() =>
+			Assert.Equal(new[] { "Save", "Save", "Save" }, Screen.Answer(() =>
 			{
 				using (CargoDeclareSetting Form = Open("K2"))
 				{
@@ -51,7 +51,18 @@ namespace SolvoRio.IXNEDEX_CDS.Tests
 				using (CargoDeclareSetting Form = Open("K2"))
 				{
 					Assert.Equal("k2db", Screen.Get<TextEdit>(Form, "TxtSQLPath").Text);
+					Assert.Equal("1 - Windows Application (SQL Database)", Screen.Get<ComboBoxEdit>(Form, "TxtCargoDeclareType").Text);
 					Assert.False(Screen.Get<GroupControl>(Form, "groupCDSPathInput").Enabled);
+					Assert.False(Screen.Get<Button>(Form, "btnSave").Enabled);
+					Screen.Click(Form, "btnEdit");
+					Assert.True(Screen.Get<GroupControl>(Form, "GroupCDPath_SQL").Enabled);
+					Screen.Get<TextEdit>(Form, "TxtUserName").Text = "k2new";
+					Screen.Click(Form, "btnSave");
+				}
+				Assert.Equal("1k2new", Sql("Select Concat(CDS_ApplID, CDS_UserName) from OtherPara where Appl_key = 'K2'"));
+
+				using (CargoDeclareSetting Form = Open("K2"))
+				{
 					Screen.Click(Form, "btnEdit");
 					Screen.Get<ComboBoxEdit>(Form, "TxtCargoDeclareType").SelectedIndex = 2;
 					Assert.True(Screen.Get<GroupControl>(Form, "GroupCDPath_DOS").Enabled);

@@ -446,6 +446,9 @@ namespace SolvoRio.IXNEDEX_CDS.ParameterPath
         }
         private void Update_InputVariables()
         {
+            foreach (object CargoType in TxtCargoDeclareType.Properties.Items)
+                if (CargoType.ToString().Substring(0, 1) == CDSPath.CDS_Type)
+                    TxtCargoDeclareType.EditValue = CargoType;
             switch  (CDSPath.CDS_Type)
             {
                 case "1":  // Windows (SQL DB)
