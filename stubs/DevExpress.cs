@@ -244,16 +244,11 @@ namespace DevExpress.XtraEditors.DXErrorProvider
 
 		public void SetValidationRule(Control control, ConditionValidationRule rule) { rules[control] = rule; }
 
-		public bool Validate()
+		public bool Validate(Control control)
 		{
-			bool valid = true;
-			foreach (KeyValuePair<Control, ConditionValidationRule> rule in rules)
-			{
-				bool passes = rule.Key.Text.Trim() != "";
-				errorProvider.SetError(rule.Key, passes ? "" : rule.Value.ErrorText);
-				valid = valid && passes;
-			}
-			return valid;
+			bool passes = control.Text.Trim() != "";
+			errorProvider.SetError(control, passes ? "" : rules[control].ErrorText);
+			return passes;
 		}
 
 		public void BeginInit() { }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -19,7 +20,7 @@ namespace SolvoRio.IXNEDEX_CDS.Tests
 			return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
 		}
 
-		// Runs the action, closing every message box it shows; returns their captions.
+		// Runs the action, cancelling every message box and dialog it shows; returns their captions.
 		public static List<string> Answer(Action action)
 		{
 			List<string> Captions = new List<string>();
@@ -27,7 +28,7 @@ namespace SolvoRio.IXNEDEX_CDS.Tests
 			Closer.Interval = 100;
 			Closer.Tick += delegate
 			{
-				foreach (Form Shown in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+				foreach (Form Shown in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
 				{
 					Captions.Add(Shown.Text);
 					Shown.Close();
@@ -48,6 +49,11 @@ namespace SolvoRio.IXNEDEX_CDS.Tests
 		public static void Click(Form form, string button)
 		{
 			Get<Button>(form, button).PerformClick();
+		}
+
+		public static void Press(ButtonEdit edit)
+		{
+			edit.Controls.OfType<Button>().First().PerformClick();
 		}
 	}
 }

@@ -16,7 +16,7 @@ namespace SolvoRio.IXNEDEX_CDS.Tests
 		public void BizlinkScreenSavesAndShowsTheParametersLocked()
 		{
 			File.Delete(Path.Combine(Application.StartupPath, "Bizlink_Para"));
-			Assert.Equal(new[] { "Save" }, Screen.Answer(() =>
+			Assert.Equal(new[] { "Save", "Open", "Browse For Folder" }, Screen.Answer(() =>
 			{
 				using (Bizlink_Form Form = new Bizlink_Form())
 				{
@@ -43,6 +43,11 @@ namespace SolvoRio.IXNEDEX_CDS.Tests
 					Screen.Click(Form, "btnEdit");
 					Assert.True(Screen.Get<GroupControl>(Form, "groupBizlinkInput").Enabled);
 					Assert.True(Screen.Get<Button>(Form, "btnSave").Enabled);
+					Screen.Get<FolderBrowserDialog>(Form, "folderBrowserDialog").SelectedPath = "/opt";
+					Screen.Press(Screen.Get<ButtonEdit>(Form, "TxtSendScript"));
+					Screen.Press(Screen.Get<ButtonEdit>(Form, "TxtApplPath"));
+					Assert.Equal("TxtSendScript value", Screen.Get<ButtonEdit>(Form, "TxtSendScript").Text);
+					Assert.Equal("TxtApplPath value", Screen.Get<ButtonEdit>(Form, "TxtApplPath").Text);
 				}
 			}));
 			Assert.Equal("TxtApplName value", new Bizlink_BaseClass().GetFieldName_Bizlink().ApplName);
@@ -87,7 +92,7 @@ namespace SolvoRio.IXNEDEX_CDS.Tests
 		public void ApplicationScreenSwitchesGroupsAndShowsTheSavedType()
 		{
 			File.Delete(Path.Combine(Application.StartupPath, "Appl_Para"));
-			Assert.Equal(new[] { "Save" }, Screen.Answer(() =>
+			Assert.Equal(new[] { "Open", "Save" }, Screen.Answer(() =>
 			{
 				using (Appl_PathSetting Form = new Appl_PathSetting("A1"))
 				{
@@ -96,6 +101,9 @@ namespace SolvoRio.IXNEDEX_CDS.Tests
 					DatabaseType.SelectedIndex = 1;
 					Assert.False(Screen.Get<GroupControl>(Form, "GroupPath_SQL").Enabled);
 					Assert.True(Screen.Get<GroupControl>(Form, "GroupPath_Access").Enabled);
+					Screen.Get<ButtonEdit>(Form, "TxtAccessPath").Text = "/data/cargo.mdb";
+					Screen.Press(Screen.Get<ButtonEdit>(Form, "TxtAccessPath"));
+					Assert.Equal("/data/cargo.mdb", Screen.Get<ButtonEdit>(Form, "TxtAccessPath").Text);
 					DatabaseType.SelectedIndex = 0;
 					Assert.True(Screen.Get<GroupControl>(Form, "GroupPath_SQL").Enabled);
 					Assert.False(Screen.Get<GroupControl>(Form, "GroupPath_Access").Enabled);

@@ -157,7 +157,7 @@ namespace SolvoRio.IXNEDEX_CDS.ParameterPath
 
 		private void TxtSendScript_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
 		{
-			showFolderDialog(TxtSendScript);
+			showFileDialog(TxtSendScript);
 		}
 
 		private void TxtApplPath_Leave(object sender, System.EventArgs e)
@@ -181,7 +181,7 @@ namespace SolvoRio.IXNEDEX_CDS.ParameterPath
 		//--
 		private void showFolderDialog(ButtonEdit sender)
 		{
-			folderBrowserDialog.ShowDialog();
+			if (folderBrowserDialog.ShowDialog() != DialogResult.OK) return;
 			if (folderBrowserDialog.SelectedPath != "")
 				sender.Text = folderBrowserDialog.SelectedPath.ToString().Trim() + @"\";
 		}
@@ -190,7 +190,7 @@ namespace SolvoRio.IXNEDEX_CDS.ParameterPath
 		{
 			openFileDialog.FileName = "";
 			openFileDialog.Filter = "API File(*.API)|*.API";
-			openFileDialog.ShowDialog();
+			if (openFileDialog.ShowDialog() != DialogResult.OK) return;
 			if (openFileDialog.CheckFileExists)
 				sender.Text = openFileDialog.FileName;
 			else
@@ -209,7 +209,7 @@ namespace SolvoRio.IXNEDEX_CDS.ParameterPath
 
 			dxValidationProvider1.SetValidationRule(mInput, newRule);
 
-			CheckNotEmpty = dxValidationProvider1.Validate();
+			CheckNotEmpty = dxValidationProvider1.Validate(mInput);
 
 			return CheckNotEmpty;
 		}

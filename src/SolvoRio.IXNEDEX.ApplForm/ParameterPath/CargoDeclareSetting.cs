@@ -265,7 +265,7 @@ namespace SolvoRio.IXNEDEX_CDS.ParameterPath
         }
         private void showFolderDialog(DevExpress.XtraEditors.ButtonEdit sender)
         {
-            folderBrowserDialog.ShowDialog();
+            if (folderBrowserDialog.ShowDialog() != DialogResult.OK) return;
             if (folderBrowserDialog.SelectedPath != "")
             {
                 sender.Text = folderBrowserDialog.SelectedPath.ToString().Trim() + "\\";
@@ -321,7 +321,7 @@ namespace SolvoRio.IXNEDEX_CDS.ParameterPath
             newRule.ConditionOperator = ConditionOperator.IsNotBlank;
             newRule.ErrorText = "Enter Mandatory .. Please enter a value";
             dxValidationProvider1.SetValidationRule(mInput, newRule);
-            lReturn = dxValidationProvider1.Validate();
+            lReturn = dxValidationProvider1.Validate(mInput);
             return lReturn;
         }
 
@@ -329,7 +329,7 @@ namespace SolvoRio.IXNEDEX_CDS.ParameterPath
         {
             openFileDialog.FileName = "";
             openFileDialog.Filter = "Microsoft Access (*.mdb)|*.mdb";
-            openFileDialog.ShowDialog();
+            if (openFileDialog.ShowDialog() != DialogResult.OK) return;
             if (openFileDialog.CheckFileExists)
             {
                 sender.Text = openFileDialog.FileName;
@@ -342,7 +342,7 @@ namespace SolvoRio.IXNEDEX_CDS.ParameterPath
       
         private void showFolderDialog_DBF(DevExpress.XtraEditors.ButtonEdit sender)
         {
-            folderBrowserDialog.ShowDialog();
+            if (folderBrowserDialog.ShowDialog() != DialogResult.OK) return;
             if (folderBrowserDialog.SelectedPath != "")
             {
                 sender.Text = folderBrowserDialog.SelectedPath.ToString().Trim() + "\\";
@@ -375,6 +375,7 @@ namespace SolvoRio.IXNEDEX_CDS.ParameterPath
 
                 if (!lReturn)
                 {
+                    DBDataset.Tables[DBTableName].RejectChanges();
                     return false;
                 }
 

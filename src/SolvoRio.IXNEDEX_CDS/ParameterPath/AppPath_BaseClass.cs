@@ -153,7 +153,7 @@ namespace SolvoRio.IXNEDEX_CDS.ParameterPath
 
 		private void Init_ApplPathClass(ref Appl_PathSetting_BaseClass.FieldName_ApplPath ApplPath_Details)
 		{
-			ApplPath_Details.Database_Type = "";
+			ApplPath_Details.Appl_ID = "";
 			ApplPath_Details.Database_Type = "";
 			ApplPath_Details.Transaction_ServerName = "";
 			ApplPath_Details.Transaction_Username = "";

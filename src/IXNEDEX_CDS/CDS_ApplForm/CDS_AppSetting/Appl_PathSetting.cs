@@ -180,7 +180,7 @@ namespace SolvoRio.IXNEDEX_CDS.ParameterPath
         {
             openFileDialog.FileName = "";
             openFileDialog.Filter = "Microsoft Access (*.mdb)|*.mdb";
-            openFileDialog.ShowDialog();
+            if (openFileDialog.ShowDialog() != DialogResult.OK) return;
             if (openFileDialog.CheckFileExists == true)
             {
                 sender.Text = openFileDialog.FileName;
