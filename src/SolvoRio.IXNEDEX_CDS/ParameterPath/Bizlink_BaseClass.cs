@@ -138,7 +138,6 @@ namespace SolvoRio.IXNEDEX_CDS.ParameterPath
 
         public FieldName_Bizlink GetFieldName_Bizlink()
         {
-            DataRow drFileRow = null;
             FieldName_Bizlink Bizlink_Details = new FieldName_Bizlink();
 
             Init_BizlinkClass(ref Bizlink_Details);

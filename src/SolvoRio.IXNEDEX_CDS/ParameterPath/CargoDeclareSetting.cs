@@ -569,8 +569,7 @@ namespace SolvoRio.IXNEDEX_CDS.ParameterPath
 
             try
             {
-                string filterCode = mFilterCode;
-                DataRow[] dr = DBDataset.Tables[DBTableName].Select(filterCode);
+                DataRow[] dr = DBDataset.Tables[DBTableName].Select(mFilterCode);
                 if (dr.Length > 0)
                 {
                     UpdateFieldName_CDSPath(dr[0], ref CDSPath_Details);
